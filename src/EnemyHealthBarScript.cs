@@ -8,7 +8,7 @@ public class EnemyHealthBarScript : MonoBehaviour {
 	public int health;
 	public Transform myTransform;
 	public HealthManager hm;
-	public Vector3 guu;
+	public Vector3 scale;
 
 	// Use this for initialization
 	void Start () {
@@ -26,8 +26,8 @@ public class EnemyHealthBarScript : MonoBehaviour {
 			}
 			this.health = hm.health;
 			// Only X shrinks with health; 30 of 100 gives a scale of 0.3.
-			guu = new Vector3((float)health / (float)maxHealth, 1, 1);
-			myTransform.localScale = guu;
+			scale = new Vector3((float)health / (float)maxHealth, 1, 1);
+			myTransform.localScale = scale;
 			myTransform.LookAt(mainCam.transform);
 		} else {
 			// Reaching zero removes the bar itself, so nothing redraws it afterwards.
