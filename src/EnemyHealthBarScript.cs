@@ -26,7 +26,7 @@ public class EnemyHealthBarScript : MonoBehaviour {
 			}
 			this.health = hm.health;
 			// Only X shrinks with health; 30 of 100 gives a scale of 0.3.
-			scale = new Vector3((float)health / (float)maxHealth, 1, 1);
+			scale = new Vector3((float)health / maxHealth, 1, 1);
 			myTransform.localScale = scale;
 			myTransform.LookAt(mainCam.transform);
 		} else {
