@@ -24,9 +24,9 @@ public class HitCheck : MonoBehaviour {
 			if ( this.gameObject.name == "mixamorig:RightForeArm" || this.gameObject.name == "mixamorig:LeftForeArm" ) {
 				if(eai) {
 					if (eai.hitting == true) {
-						if(col.GetComponent<Invector.CharacterController.vTopDownController>().currentHealth > 0) {
+						if(col.GetComponent<vTopDownController>().currentHealth > 0) {
 							// Damage lands only while the swing is active and the target is alive.
-							col.GetComponent<Invector.CharacterController.vTopDownController>().CustomDamage(damage);
+							col.GetComponent<vTopDownController>().CustomDamage(damage);
 							// Clearing the flag limits each swing to a single hit.
 							eai.hitting = false;
 						}
